@@ -42,6 +42,18 @@ namespace obnolin.Tests
             }
         }
 
+        /// <summary>
+        /// Writes a small PDF with the given number of blank pages and returns its path.
+        /// </summary>
+        public static string Pdf(int pages)
+        {
+            string kids = string.Join(" ", Enumerable.Range(3, pages).Select(n => $"{n} 0 R"));
+            string objects = string.Concat(Enumerable.Range(3, pages).Select(n => $"{n} 0 obj<</Type/Page/Parent 2 0 R/MediaBox[0 0 200 300]>>endobj\n"));
+            string path = Path.Combine(Path.GetTempPath(), $"proof{Guid.NewGuid():N}.pdf");
+            File.WriteAllText(path, $"%PDF-1.4\n1 0 obj<</Type/Catalog/Pages 2 0 R>>endobj\n2 0 obj<</Type/Pages/Kids[{kids}]/Count {pages}>>endobj\n{objects}trailer<</Root 1 0 R>>\n%%EOF\n");
+            return path;
+        }
+
         public static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true).Single();
