@@ -179,6 +179,20 @@ namespace obnolin
         }
 
         /// <summary>
+        /// The number a counter shows. Mono's NumericUpDown leaves an edit of one key out of Value,
+        /// so the shown text is read, kept within the counter's range.
+        /// </summary>
+        private static int Count(NumericUpDown counter)
+        {
+            decimal value;
+            if (!decimal.TryParse(counter.Text, out value))
+            {
+                value = counter.Value;
+            }
+            return (int)Math.Max(counter.Minimum, Math.Min(counter.Maximum, value));
+        }
+
+        /// <summary>
         /// The stored names of one type of file in a two-column file list.
         /// </summary>
         private static string[] FilesOf(ListView list, string type)
@@ -203,7 +217,7 @@ namespace obnolin
             BaseModel mybase = new BaseModel
             {
                 CnName = this.txtCNname.Text,
-                Year = (int)this.txtYear.Value,
+                Year = Count(this.txtYear),
                 Money = ReadNumber(this.txtMoney.Text, "注册资金"),
                 Legal = this.txtLegal.Text,
                 IsLand = this.cbIsLand.Checked,
@@ -338,8 +352,8 @@ namespace obnolin
                 Has2020 = this.cb2020.Checked,
                 Has2021 = this.cb2021.Checked,
                 ProvFiles = new[] { this.lb2019.Text, this.lb2020.Text, this.lb2021.Text },
-                CountMember = (int)this.countMember.Value,
-                ComplyMember = (int)this.countComply.Value,
+                CountMember = Count(this.countMember),
+                ComplyMember = Count(this.countComply),
                 EduFile = this.lbEdu.Text
             };
             new JsonHelper().Write("management.json", mymanagement);
@@ -377,9 +391,9 @@ namespace obnolin
                 EvalAreaRanking = (int)ReadNumber(this.txtEvalAreaRanking.Text, "宗地评估总面积排名"),
                 EvalIncomeRanking = (int)ReadNumber(this.txtIncomeRanking.Text, "宗地评估收入排名"),
                 CountReport = (int)ReadNumber(this.txtCountReport.Text, "备案报告数量排名"),
-                CountLandProject = new[] { this.countLand0, this.countLand1, this.countLand2, this.countLand3, this.countLand4, this.countLand5 }.Select(count => (int)count.Value).ToArray(),
-                CountFasibleProject = new[] { (int)this.countFasible0.Value, (int)this.countFasible1.Value },
-                CountOther = (int)this.countOther.Value,
+                CountLandProject = new[] { this.countLand0, this.countLand1, this.countLand2, this.countLand3, this.countLand4, this.countLand5 }.Select(Count).ToArray(),
+                CountFasibleProject = new[] { Count(this.countFasible0), Count(this.countFasible1) },
+                CountOther = Count(this.countOther),
                 ProjectListFile = this.lbProjectlist.Text
             };
             new JsonHelper().Write("performance.json", myperformance);
@@ -411,11 +425,11 @@ namespace obnolin
             TechnologyModel mytechnology = new TechnologyModel
             {
                 AnnualGoal = ReadNumber(this.annualGoal.Text, "年度土地估价报告抽查评审得分"),
-                AnnualResearch = (int)this.annualResearch.Value,
+                AnnualResearch = Count(this.annualResearch),
                 ResearchFiles = FilesOf(this.lvUpFile5, "课题"),
-                CountPaper = new[] { (int)this.countPaper0.Value, (int)this.countPaper1.Value },
+                CountPaper = new[] { Count(this.countPaper0), Count(this.countPaper1) },
                 PaperFiles = FilesOf(this.lvUpFile5, "论文或书籍"),
-                CountExpert = (int)this.countExpert.Value,
+                CountExpert = Count(this.countExpert),
                 ExpertNames = this.myexperts,
                 IsAorExcellence = new[] { this.isAorExcellence0.Checked, this.isAorExcellence1.Checked }
             };
@@ -443,19 +457,19 @@ namespace obnolin
         private void SaveSociety()
         {
             // The count is the checked choice's; with neither checked there is none.
-            decimal partyCount = this.rbHasParty0.Checked ? this.countParty0.Value : this.rbHasParty1.Checked ? this.countParty1.Value : 0;
+            int partyCount = this.rbHasParty0.Checked ? Count(this.countParty0) : this.rbHasParty1.Checked ? Count(this.countParty1) : 0;
             SocietyModel mysociety = new SocietyModel
             {
                 IsPaied = this.cbIsPaid.Checked,
                 HasGov = this.cbHaseGov.Checked,
                 GovMembers = this.mygovmembers,
                 GovFile = this.lbGovFile.Text,
-                PartyActivity = new PartyActivity { HasParty = this.rbHasParty0.Checked, ActivityCount = (int)partyCount },
+                PartyActivity = new PartyActivity { HasParty = this.rbHasParty0.Checked, ActivityCount = partyCount },
                 PartyFiles = this.mypartyfiles.ToArray(),
-                OrgActivity = (int)this.countOrg.Value,
+                OrgActivity = Count(this.countOrg),
                 Activities = this.myactivities,
                 Donations = new[] { this.cbDonation0.Checked, this.cbDonation1.Checked, this.cbDonation2.Checked },
-                DonCount = (int)this.countDonation.Value,
+                DonCount = Count(this.countDonation),
                 DonationFiles = this.mydonationfiles.ToArray()
             };
             new JsonHelper().Write("society.json", mysociety);
@@ -499,7 +513,7 @@ namespace obnolin
                 Organaztion = this.rbOrg0.Checked ? 3 : this.rbOrg1.Checked ? 2 : this.rbOrg2.Checked ? 1 : 0,
                 // Index 3 is not offered on the form; rbPrize4 (none) sets no flag.
                 Prizes = new[] { this.rbPrize0.Checked, this.rbPrize1.Checked, this.rbPrize2.Checked, false, this.rbPrize3.Checked },
-                PrizeCount = (int)this.countPrize.Value,
+                PrizeCount = Count(this.countPrize),
                 LandPrizeFile = this.mylandprizefile,
                 OtherPrizeFiles = this.myotherprizefiles.ToArray(),
                 Standards = this.mystandards,

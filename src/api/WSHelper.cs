@@ -58,7 +58,9 @@ namespace obnolin.api
                         result = await ws.ReceiveAsync(new ArraySegment<byte>(buffer), CancellationToken.None);
                         answer.Write(buffer, 0, result.Count);
                     } while (!result.EndOfMessage);
-                    await ws.CloseAsync(WebSocketCloseStatus.NormalClosure, "", CancellationToken.None);
+                    // Mono's CloseAsync waits for the server's close until it times out, so only our
+                    // close is sent.
+                    await ws.CloseOutputAsync(WebSocketCloseStatus.NormalClosure, "", CancellationToken.None);
                     return Encoding.UTF8.GetString(answer.ToArray());
                 }
             }

@@ -65,7 +65,5 @@ async Task Receive(WebSocket socket)
     string answer = received == length ? "ok" : $"错误：收到{received}字节，应为{length}字节";
     Console.WriteLine($"{name}: {received} of {length} bytes, answered {answer}");
     await socket.SendAsync(Encoding.UTF8.GetBytes(answer), WebSocketMessageType.Text, true, CancellationToken.None);
-    // Wait for the client's close, then answer it.
-    await socket.ReceiveAsync(buffer, CancellationToken.None);
-    await socket.CloseAsync(WebSocketCloseStatus.NormalClosure, "", CancellationToken.None);
+    await socket.CloseOutputAsync(WebSocketCloseStatus.NormalClosure, "", CancellationToken.None);
 }

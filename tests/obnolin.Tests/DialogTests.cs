@@ -8,11 +8,6 @@ namespace obnolin.Tests
 {
     public class DialogTests
     {
-        private static JObject Section(string file)
-        {
-            return JObject.Parse(File.ReadAllText(Path.Combine(JsonHelper.UserData, file)));
-        }
-
         [Fact]
         public void ExpertNamesGoIntoTheTechnologySectionAndCancelKeepsThem()
         {
@@ -38,7 +33,7 @@ namespace obnolin.Tests
                 ui.Click(form, "btnSave5");
             }
             Assert.Equal(new[] { "王五", "赵六" }, shown);
-            Assert.Equal(new[] { "王五", "赵六" }, Section("technology.json")["ExpertNames"].ToObject<string[]>());
+            Assert.Equal(new[] { "王五", "赵六" }, Ui.Section("technology.json")["ExpertNames"].ToObject<string[]>());
         }
 
         [Fact]
@@ -67,7 +62,7 @@ namespace obnolin.Tests
                 ui.Click(form, "btnUpGov");
                 ui.Click(form, "btnSave6");
             }
-            Assert.Equal(new[] { 1, 1.5, 2 }, Section("society.json")["GovMembers"].Select(member => (double)member["Level"]));
+            Assert.Equal(new[] { 1, 1.5, 2 }, Ui.Section("society.json")["GovMembers"].Select(member => (double)member["Level"]));
             Assert.Equal(new[] { "地市级及以下", "省级", "国家级" }, levels);
         }
 
@@ -93,7 +88,7 @@ namespace obnolin.Tests
                 ui.Click(form, "btnUpStandard");
                 ui.Click(form, "btnSave7");
             }
-            JObject add = Section("add.json");
+            JObject add = Ui.Section("add.json");
             Assert.Equal(new[] { "城镇土地估价规程", "地价监测规范" }, add["Standards"].Select(standard => (string)standard["Name"]));
             Assert.Equal(new[] { true, false }, add["Standards"].Select(standard => (bool)standard["IsMain"]));
             Assert.Equal("", (string)add["StandFiles"][0]);
@@ -122,7 +117,7 @@ namespace obnolin.Tests
                 Assert.Equal(new[] { "执业资格" }, Ui.Find<ListView>(form, "lvUpfiles").Items.Cast<ListViewItem>().Select(item => item.Text));
                 ui.Click(form, "btnSave");
             }
-            JObject mybase = Section("base.json");
+            JObject mybase = Ui.Section("base.json");
             Assert.Equal(new[] { "土地评估" }, mybase["Qualifations"].ToObject<string[]>());
             Assert.True(File.Exists(Path.Combine(JsonHelper.UserData, (string)mybase["QualifationFiles"][0])));
         }
@@ -144,9 +139,9 @@ namespace obnolin.Tests
                 };
                 ui.Click(form, "btnUpEdu");
                 ui.Click(form, "btnSave3");
-                Assert.Equal(Ui.Find<Label>(form, "lbEdu").Text, (string)Section("management.json")["EduFile"]);
+                Assert.Equal(Ui.Find<Label>(form, "lbEdu").Text, (string)Ui.Section("management.json")["EduFile"]);
             }
-            Assert.True(File.Exists(Path.Combine(JsonHelper.UserData, (string)Section("management.json")["EduFile"])));
+            Assert.True(File.Exists(Path.Combine(JsonHelper.UserData, (string)Ui.Section("management.json")["EduFile"])));
         }
     }
 }

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -52,6 +53,14 @@ namespace obnolin.Tests
             string path = Path.Combine(Path.GetTempPath(), $"proof{Guid.NewGuid():N}.pdf");
             File.WriteAllText(path, $"%PDF-1.4\n1 0 obj<</Type/Catalog/Pages 2 0 R>>endobj\n2 0 obj<</Type/Pages/Kids[{kids}]/Count {pages}>>endobj\n{objects}trailer<</Root 1 0 R>>\n%%EOF\n");
             return path;
+        }
+
+        /// <summary>
+        /// A saved section file as JSON.
+        /// </summary>
+        public static JObject Section(string file)
+        {
+            return JObject.Parse(File.ReadAllText(Path.Combine(JsonHelper.UserData, file)));
         }
 
         public static T Find<T>(Control parent, string name) where T : Control

@@ -8,11 +8,6 @@ namespace obnolin.Tests
 {
     public class UploadTests
     {
-        private static JObject Section(string file)
-        {
-            return JObject.Parse(File.ReadAllText(Path.Combine(JsonHelper.UserData, file)));
-        }
-
         [Fact]
         public void AChosenPdfIsCopiedShownAndSaved()
         {
@@ -47,9 +42,9 @@ namespace obnolin.Tests
                 Assert.Contains("已添加文件", ui.Messages.Single());
 
                 ui.Click(form, "toolSave");
-                Assert.Equal(names, Section("person.json")["SeniorFiles"].ToObject<string[]>());
-                Assert.Equal(license.Text, (string)Section("base.json")["LicenseFilePath"]);
-                Assert.Single(Section("society.json")["PartyFiles"]);
+                Assert.Equal(names, Ui.Section("person.json")["SeniorFiles"].ToObject<string[]>());
+                Assert.Equal(license.Text, (string)Ui.Section("base.json")["LicenseFilePath"]);
+                Assert.Single(Ui.Section("society.json")["PartyFiles"]);
             }
         }
 
@@ -84,9 +79,9 @@ namespace obnolin.Tests
                 ui.Click(form, "btnSave2");
                 ui.Click(form, "btnSave5");
             }
-            Assert.Empty(Section("technology.json")["ResearchFiles"]);
-            Assert.Single(Section("technology.json")["PaperFiles"]);
-            Assert.Equal("王五", (string)Section("person.json")["People"].Single()["Name"]);
+            Assert.Empty(Ui.Section("technology.json")["ResearchFiles"]);
+            Assert.Single(Ui.Section("technology.json")["PaperFiles"]);
+            Assert.Equal("王五", (string)Ui.Section("person.json")["People"].Single()["Name"]);
         }
     }
 }
