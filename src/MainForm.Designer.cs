@@ -2132,7 +2132,7 @@ namespace obnolin
             btnzip.UseVisualStyleBackColor = true;
             btnzip.Click += btnzip_Click;
             AutoScaleDimensions = new System.Drawing.SizeF(7F, 17F);
-            AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             ClientSize = new System.Drawing.Size(1277, 726);
             Controls.Add(content);
             Controls.Add(statusStrip1);

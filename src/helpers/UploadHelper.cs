@@ -14,7 +14,7 @@ namespace obnolin.helpers
         /// </summary>
         public string Upload()
         {
-            using (OpenFileDialog dialog = new OpenFileDialog { Filter = "PDF文件|*.pdf", Title = "选择PDF文件" })
+            using (OpenFileDialog dialog = new OpenFileDialog { Filter = "PDF文件|*.pdf", Title = "选择PDF文件", InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal) })
             {
                 if (dialog.ShowDialog() != DialogResult.OK)
                 {
