@@ -62,8 +62,7 @@ namespace obnolin
 
         private void btnStep8_Click(object sender, EventArgs e)
         {
-            MessageBox.Show("建议先填写完成本页，并保存后继续填写，否则可能会丢失当前填写内容");
-            this.content.SelectTab("c8");
+            NextStep("c8");
         }
 
         private void btnUpActivity_Click(object sender, EventArgs e)
