@@ -175,10 +175,14 @@ namespace obnolin
                     // before it.
                     var myitem= this.pvStandards.Items.Add(myadd.Standards[i].Name);
                     // StandFiles[i] is paired with Standards[i] by position. A shorter or gapped
-                    // StandFiles array leaves those standards without a file.
+                    // StandFiles array leaves those standards with an empty file sub-item.
                     if (myadd.StandFiles!=null && myadd.StandFiles.Length>i && !string.IsNullOrEmpty(myadd.StandFiles[i]))
                     {
                         myitem.SubItems.Add(myadd.StandFiles[i]);
+                    }
+                    else
+                    {
+                        myitem.SubItems.Add("");
                     }
                     myitem.SubItems.Add(myadd.Standards[i].Partner);
                     myitem.SubItems.Add(myadd.Standards[i].IsMain ? "是" : "否");

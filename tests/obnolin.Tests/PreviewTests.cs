@@ -32,6 +32,13 @@ namespace obnolin.Tests
                 ui.Files.Enqueue(pdf);
                 ui.Click(form, "btnUpBase");
                 ui.Click(form, "btnUpListFile");
+                // A standard without a file keeps its partner in the partner column.
+                ui.Dialog = dialog =>
+                {
+                    Ui.Find<DataGridView>(dialog, "gvStandards").Rows.Add("城镇土地估价规程", "省自然资源厅", true);
+                    ui.Click(dialog, "btnOK");
+                };
+                ui.Click(form, "btnUpStandard");
                 ui.Dialog = dialog =>
                 {
                     Ui.Find<DataGridView>(dialog, "gvMembers").Rows.Add("李四", "政协委员", "省级");
@@ -55,6 +62,7 @@ namespace obnolin.Tests
                 Assert.Equal(new[] { "张三", "王五" }, Column(preview, "pvPeoples", 0));
                 Assert.Equal(new[] { "省级" }, Column(preview, "pvGovMembers", 2));
                 Assert.Equal(new[] { "营业执照" }, Column(preview, "pvUpFilesBase", 0));
+                Assert.Equal(new[] { "省自然资源厅" }, Column(preview, "pvStandards", 2));
 
                 // A double click on the row opens the file's pages.
                 ListView files = Ui.Find<ListView>(preview, "pvUpFilesBase");
