@@ -68,11 +68,11 @@ namespace obnolin
         private void btnUpActivity_Click(object sender, EventArgs e)
         {
             dialogs._6_4_addactivity myd = new dialogs._6_4_addactivity();
-            myd.ExpertNames  = this.myactivities;
+            myd.Names  = this.myactivities;
             // The field is replaced only on OK; cancelling keeps the previous list.
             if (myd.ShowDialog() == DialogResult.OK)
             {
-                this.myactivities = myd.ExpertNames;
+                this.myactivities = myd.Names;
             }
         }
 
@@ -668,10 +668,10 @@ namespace obnolin
         private void btnExpert_Click(object sender, EventArgs e)
         {
             dialogs._5_3_addexpert myd = new dialogs._5_3_addexpert();
-            myd.ExpertNames = this.myexperts;
+            myd.Names = this.myexperts;
             if (myd.ShowDialog() == DialogResult.OK)
             {
-                this.myexperts = myd.ExpertNames;
+                this.myexperts = myd.Names;
             }
         }
 
