@@ -20,14 +20,14 @@ namespace obnolin
         /// </summary>
         private void btnViewProjectList_Click(object sender, EventArgs e) 
         {
-            string pdf = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "userdata");
+            string userdata = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "userdata");
             // An empty label means LoadPerformance found no project list, so the click does
             // nothing.
             if (!string.IsNullOrEmpty(this.lbprojectlist.Text))
             {
                 PdfViewer myPdfViewer = new PdfViewer
                 {
-                    data = Path.Combine(pdf, this.lbprojectlist.Text),
+                    data = Path.Combine(userdata, this.lbprojectlist.Text),
                     filename="项目清单"
                 };
                 myPdfViewer.Show();
@@ -40,18 +40,18 @@ namespace obnolin
         /// </summary>
         private void ShowListViewPDF(ListView sender, MouseEventArgs e)
         {
-            var local=sender.HitTest(e.X, e.Y);
-            if (local!=null)
+            var hit=sender.HitTest(e.X, e.Y);
+            if (hit!=null)
             {
                 // Item is null when the click falls on blank space beside or below the rows, and
                 // then nothing opens.
-                ListViewItem fileview=local.Item;
-                string pdf = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "userdata");
+                ListViewItem fileview=hit.Item;
+                string userdata = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "userdata");
                 if (fileview != null)
                 {
                     PdfViewer myPdfViewer = new PdfViewer
                     {
-                        data = Path.Combine(pdf, fileview.SubItems[1].Text),
+                        data = Path.Combine(userdata, fileview.SubItems[1].Text),
                         filename = fileview.Text
                     };
                     myPdfViewer.Show();
