@@ -13,11 +13,11 @@ namespace obnolin
         /// <summary>
         /// The PDF's full path
         /// </summary>
-        public string data;
+        public string path;
         /// <summary>
         /// The window's title
         /// </summary>
-        public string filename;
+        public string title;
 
         public PdfViewer()
         {
@@ -26,14 +26,14 @@ namespace obnolin
 
         private void PdfViewer_Load(object sender, EventArgs e)
         {
-            this.Text = filename;
-            if (!File.Exists(data))
+            this.Text = title;
+            if (!File.Exists(path))
             {
-                MessageBox.Show($"文件不存在：{data}");
+                MessageBox.Show($"文件不存在：{path}");
                 this.Close();
                 return;
             }
-            using (PdfDocument document = PdfDocument.Load(data))
+            using (PdfDocument document = PdfDocument.Load(path))
             {
                 for (int i = 0; i < document.PageCount; i++)
                 {

@@ -27,8 +27,8 @@ namespace obnolin
             {
                 PdfViewer myPdfViewer = new PdfViewer
                 {
-                    data = Path.Combine(userdata, this.lbprojectlist.Text),
-                    filename="项目清单"
+                    path = Path.Combine(userdata, this.lbprojectlist.Text),
+                    title="项目清单"
                 };
                 myPdfViewer.Show();
             }
@@ -51,8 +51,8 @@ namespace obnolin
                 {
                     PdfViewer myPdfViewer = new PdfViewer
                     {
-                        data = Path.Combine(userdata, fileview.SubItems[1].Text),
-                        filename = fileview.Text
+                        path = Path.Combine(userdata, fileview.SubItems[1].Text),
+                        title = fileview.Text
                     };
                     myPdfViewer.Show();
                 }

@@ -84,7 +84,7 @@ namespace obnolin.Tests
         public void AMissingPdfGivesAMessage()
         {
             Ui ui = new Ui();
-            PdfViewer viewer = new PdfViewer { data = "/nowhere/gone.pdf", filename = "项目清单" };
+            PdfViewer viewer = new PdfViewer { path = "/nowhere/gone.pdf", title = "项目清单" };
             ui.Run(viewer.Show);
             Assert.Contains("文件不存在", ui.Messages.Single());
             Assert.True(viewer.IsDisposed);
